@@ -1,0 +1,41 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using WindowsApplication1.My;
+using System.IO;
+
+
+namespace WindowsApplication1
+{
+    public partial class Form1: Form
+    {
+        public Form1()
+        {
+            this.Load += this.Form1_Load;
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Runs once at load and closes the form at the end, so the window never stays open. With
+        /// no command-line argument, CommandLineArgs[0] throws before anything reaches the
+        /// clipboard.
+        /// </summary>
+        private void Form1_Load(System.Object sender, System.EventArgs e)
+        {
+            System.Drawing.Bitmap bitmap1;
+            string fileName;
+            fileName = MyProject.Application.CommandLineArgs[0].ToString();
+            if (File.Exists(fileName))
+            {
+                bitmap1 = new Bitmap(fileName);
+                MyProject.Computer.Clipboard.SetImage(bitmap1);
+            }
+            else
+            {
+                // Missing path: the clipboard gets the Italian message instead of an image.
+                MyProject.Computer.Clipboard.SetText("file " + fileName + " non trovato");
+            }
+            Close();
+        }
+    }
+}

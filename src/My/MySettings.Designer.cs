@@ -1,0 +1,45 @@
+namespace WindowsApplication1.My {
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static bool addedHandler;
+        
+        private static object addedHandlerLockObject = new object();
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        private static void AutoSaveSettings(global::System.Object sender, global::System.EventArgs e) {
+            if (global::WindowsApplication1.My.MyProject.Application.SaveMySettingsOnExit) {
+                global::WindowsApplication1.My.MySettingsProperty.Settings.Save();
+            }
+        }
+
+        private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
+
+        public static MySettings Default {
+            get {
+                if ((addedHandler == false)) {
+                    object obj = addedHandlerLockObject;
+                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+                    bool tmp = false;
+                    try {
+                        global::System.Threading.Monitor.Enter(obj, ref tmp);
+                        if ((addedHandler == false)) {
+                            MyProject.Application.Shutdown += new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
+                            addedHandler = true;
+                        }
+                    }
+                    finally {
+                        if (tmp) {
+                            global::System.Threading.Monitor.Exit(obj);
+                        }
+                    }
+                }
+                return defaultInstance;
+            }
+        }
+    }
+}
