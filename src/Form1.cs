@@ -17,14 +17,13 @@ namespace WindowsApplication1
 
         /// <summary>
         /// Runs once at load and closes the form at the end, so the window never stays open. With
-        /// no command-line argument, CommandLineArgs[0] throws before anything reaches the
-        /// clipboard.
+        /// no command-line argument the path is empty, so the clipboard gets the not-found message.
         /// </summary>
         private void Form1_Load(System.Object sender, System.EventArgs e)
         {
             System.Drawing.Bitmap bitmap1;
             string fileName;
-            fileName = MyProject.Application.CommandLineArgs[0].ToString();
+            fileName = MyProject.Application.CommandLineArgs.Count > 0 ? MyProject.Application.CommandLineArgs[0].ToString() : "";
             if (File.Exists(fileName))
             {
                 bitmap1 = new Bitmap(fileName);

@@ -11,9 +11,9 @@ namespace WindowsApplication1.Tests
     // X11 drops the clipboard when its owner exits, so the program runs in this process.
     public class Form1Tests
     {
-        private static void Start(string path)
+        private static void Start(params string[] args)
         {
-            var thread = new Thread(() => My.MyApplication.Main(new[] { path }));
+            var thread = new Thread(() => My.MyApplication.Main(args));
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             thread.Join();
@@ -40,6 +40,8 @@ namespace WindowsApplication1.Tests
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
             Start(path);
             Assert.Equal("file " + path + " non trovato", Clipboard.GetText());
+            Start();
+            Assert.Equal("file  non trovato", Clipboard.GetText());
         }
     }
 }
