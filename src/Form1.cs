@@ -19,15 +19,13 @@ namespace WindowsApplication1
         /// Runs once at load and closes the form at the end, so the window never stays open. With
         /// no command-line argument the path is empty, so the clipboard gets the not-found message.
         /// </summary>
-        private void Form1_Load(System.Object sender, System.EventArgs e)
+        private void Form1_Load(object sender, EventArgs e)
         {
-            System.Drawing.Bitmap bitmap1;
-            string fileName;
-            fileName = MyProject.Application.CommandLineArgs.Count > 0 ? MyProject.Application.CommandLineArgs[0].ToString() : "";
+            string fileName = MyProject.Application.CommandLineArgs.Count > 0 ? MyProject.Application.CommandLineArgs[0] : "";
             if (File.Exists(fileName))
             {
-                bitmap1 = new Bitmap(fileName);
-                MyProject.Computer.Clipboard.SetImage(bitmap1);
+                Bitmap bitmap = new Bitmap(fileName);
+                MyProject.Computer.Clipboard.SetImage(bitmap);
             }
             else
             {
