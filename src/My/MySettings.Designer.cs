@@ -22,19 +22,10 @@ namespace WindowsApplication1.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool tmp = false;
-                    try {
-                        global::System.Threading.Monitor.Enter(obj, ref tmp);
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
                             MyProject.Application.Shutdown += new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
                             addedHandler = true;
-                        }
-                    }
-                    finally {
-                        if (tmp) {
-                            global::System.Threading.Monitor.Exit(obj);
                         }
                     }
                 }
